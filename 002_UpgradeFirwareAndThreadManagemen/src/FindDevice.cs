@@ -184,6 +184,9 @@ namespace UpgradeFirwareAndThreadManagementLib
         public static Dictionary<string, byte[]> _bdeviceMac = new Dictionary<string, byte[]>();
         public static Dictionary<string, string> _deviceFirwareVer = new Dictionary<string, string>();
 
+        // FindDerice 发送扫描帧的地址
+        public static string _broadcastIP = "255.255.255.255";
+
         private static object locker = new object();
         private static bool closeUdpClientFlag = false;
 
@@ -276,7 +279,7 @@ namespace UpgradeFirwareAndThreadManagementLib
 
         public static void FindDerice()
         {
-            IPEndPoint ipend = new IPEndPoint(IPAddress.Parse("255.255.255.255"), 65433);
+            IPEndPoint ipend = new IPEndPoint(IPAddress.Parse(_broadcastIP), 65433);
             // The tables are cleared before sending so they hold only replies to this scan.
             ClearData();                 //清楚数据
 
