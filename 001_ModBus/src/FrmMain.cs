@@ -332,7 +332,7 @@ namespace ModBus温湿度管理软件
                     Thread.Sleep(sleepTime);
                     for (int i = 0; i < 30; i++)
                     {
-                        if (i < CModbus.endAddress)
+                        if (i < addressCount)
                         {
                             timerout[i]++;
                             // Three checks without a reply, about one and a half sweeps, turn a
@@ -678,7 +678,6 @@ namespace ModBus温湿度管理软件
                 {
                     tbStartAddress.Text = (endAddress22 - 29).ToString();
                 }
-                CModbus.startAddress = endAddress22 - 29;
                 return;
             }
             else
@@ -700,8 +699,6 @@ namespace ModBus温湿度管理软件
                         tbStartAddress.Text = (endAddress22 - 29).ToString();
                     }
 
-                    CModbus.startAddress = endAddress22 - 29;
-                    CModbus.startAddress = 1;
                     return;
                 }
 
