@@ -1,0 +1,27 @@
+/* LD_PRELOAD shim for the serial stand-in: Mono's SerialPort sets RTS/DTR with TIOCMGET/TIOCMSET,
+ * which a pseudo-terminal refuses with ENOTTY. Only those modem-control requests are let succeed
+ * on such a device; every other call is passed on unchanged. */
+#define _GNU_SOURCE
+#include <dlfcn.h>
+#include <errno.h>
+#include <stdarg.h>
+#include <sys/ioctl.h>
+
+int ioctl(int fd, unsigned long request, ...)
+{
+    static int (*real_ioctl)(int, unsigned long, ...);
+    va_list ap;
+    va_start(ap, request);
+    void *arg = va_arg(ap, void *);
+    va_end(ap);
+    if (!real_ioctl)
+        real_ioctl = (int (*)(int, unsigned long, ...))dlsym(RTLD_NEXT, "ioctl");
+    int rc = real_ioctl(fd, request, arg);
+    if (rc == -1 && errno == ENOTTY &&
+        (request == TIOCMGET || request == TIOCMSET || request == TIOCMBIS || request == TIOCMBIC)) {
+        if (request == TIOCMGET)
+            *(int *)arg = 0;
+        return 0;
+    }
+    return rc;
+}
