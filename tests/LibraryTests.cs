@@ -43,7 +43,7 @@ namespace Tests
             this.fixture = fixture;
         }
 
-        public static void WaitFor(Func<bool> condition, int milliseconds = 10000)
+        internal static void WaitFor(Func<bool> condition, int milliseconds = 10000)
         {
             Stopwatch watch = Stopwatch.StartNew();
             while (!condition() && watch.ElapsedMilliseconds < milliseconds)
