@@ -16,14 +16,13 @@ namespace ConfigHelp
         }
 
         /// <summary>
-        /// 保存到程序的配置文件，并刷新 appSettings 让下次读取得到新值
+        /// 保存到程序的配置文件，下次 GetAppConfig 即读到新值
         /// </summary>
         public static void SetAppConfig(string key, string value)
         {
             Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
             config.AppSettings.Settings[key].Value = value;
             config.Save(ConfigurationSaveMode.Modified);
-            ConfigurationManager.RefreshSection("appSettings");
         }
     }
 }
