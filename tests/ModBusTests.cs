@@ -40,6 +40,12 @@ namespace Tests
 
     public class ModBusTests : IClassFixture<SensorFixture>
     {
+        // As on Windows under a debugger: a control touched from another thread throws.
+        public ModBusTests()
+        {
+            Control.CheckForIllegalCrossThreadCalls = true;
+        }
+
         static T Field<T>(FrmMain form, string name)
         {
             return (T)typeof(FrmMain).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
@@ -178,19 +184,26 @@ namespace Tests
                     Assert.Equal("1", start.Text);
                     Assert.Equal(1, CModbus.startAddress);
 
-                    end.Text = "100";
+                    start.Text = "60";
+                    end.Text = "80";
                     start.Text = "300";
-                    Assert.Equal("71", start.Text);
-                    Assert.Equal(71, CModbus.startAddress);
+                    Assert.Equal("51", start.Text);
+                    Assert.Equal(51, CModbus.startAddress);
 
+                    // The 30 panels hold start to start + 29, whichever box moves.
+                    end.Text = "81";
+                    Assert.Equal("80", end.Text);
                     start.Text = "5";
+                    Assert.Equal("34", end.Text);
+                    Assert.Equal(34, CModbus.endAddress);
+
                     end.Text = "x";
                     Assert.Equal("34", end.Text);
                     end.Text = "300";
                     Assert.Equal("34", end.Text);
                     Assert.Equal(34, CModbus.endAddress);
                 }
-                Assert.Equal(4, messages);
+                Assert.Equal(6, messages);
             });
         }
 
@@ -202,13 +215,20 @@ namespace Tests
                 TextBox saveTime = Field<TextBox>(form, "txtSaveTime");
                 saveTime.Text = "";
                 Assert.Equal("1", saveTime.Text);
-                OpenPort(form, "50");
+                // Started from another folder, the program still makes the folder where it saves.
+                Directory.SetCurrentDirectory(Path.GetTempPath());
+                string path = Field<string>(form, "path").Replace('\\', '/');
+                if (Directory.Exists(Path.GetDirectoryName(path)))
+                    Directory.Delete(Path.GetDirectoryName(path), true);
+                // Enough kept readings that new ones arrive while a save writes them.
+                List<TemperatureAndHumidityRecording> kept = Field<List<TemperatureAndHumidityRecording>>(form, "recordingList");
+                for (int i = 0; i < 10000; i++)
+                    kept.Add(new TemperatureAndHumidityRecording { DevAddr = 1, TempVal = "0.0", HumidityVal = "0.0", RecordDt = "" });
+                Field<TextBox>(form, "tbStartAddress").Text = "7";
+                Field<TextBox>(form, "tbEndAddress").Text = "12";
+                OpenPort(form, "20");
                 Field<CheckBox>(form, "cktimeSave").Checked = true;
 
-                // The test host's BaseDirectory has no trailing separator, so the folder beside
-                // the program's path is made here rather than by CreateDir.
-                string path = Field<string>(form, "path").Replace('\\', '/');
-                Directory.CreateDirectory(Path.GetDirectoryName(path));
                 Pump(() => File.Exists(path) && new FileInfo(path).Length > 0
                     && Field<List<TemperatureAndHumidityRecording>>(form, "recordingList").Any(r => r.DevAddr == 12));
                 Thread.Sleep(1500);

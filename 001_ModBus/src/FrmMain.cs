@@ -212,7 +212,7 @@ namespace ModBus温湿度管理软件
 
             // The timestamp is taken once at load, so every timed save in this run rewrites the
             // same file.
-            string fileName = "温湿度记录_" + DateTime.Now.ToString("yyyyMMddHHmmss") +".xls";
+            string fileName = "温湿度记录_" + DateTime.Now.ToString("yyyyMMddHHmmss") +".xlsx";
 
             path = fileDir + fileName;
 
@@ -290,7 +290,7 @@ namespace ModBus温湿度管理软件
 
                     int i = 0;
 
-                    int sleepTime = Convert.ToInt32(tbReadTime.Text);
+                    int sleepTime = Convert.ToInt32((string)this.Invoke(new Func<string>(() => tbReadTime.Text)));
 
                     for (i = startAddress; i <= endAddress; i++)
                     {
@@ -325,7 +325,7 @@ namespace ModBus温湿度管理软件
                     // so this thread wakes every 2250 ms.
                     int addressCount = CModbus.endAddress - CModbus.startAddress + 1;
 
-                    int sleepTime = addressCount * Convert.ToInt32(tbReadTime.Text);
+                    int sleepTime = addressCount * Convert.ToInt32((string)this.Invoke(new Func<string>(() => tbReadTime.Text)));
 
                     sleepTime /= 2;
 
@@ -340,9 +340,12 @@ namespace ModBus温湿度管理软件
                             // black.
                             if (timerout[i] >= 3)
                             {
-
-                                Humidity[i].ForeColor = Color.Red;
-                                Temp[i].ForeColor = Color.Red;
+                                this.Invoke(new EventHandler((e, l) =>
+                                {
+                                    Humidity[i].ForeColor = Color.Red;
+                                    Temp[i].ForeColor = Color.Red;
+                                }
+                                ));
                             }
                         }
                         else
@@ -375,7 +378,7 @@ namespace ModBus温湿度管理软件
             {
                 try
                 {
-                    int sleepTime = Convert.ToInt32(tbReadTime.Text) / 2;
+                    int sleepTime = Convert.ToInt32((string)this.Invoke(new Func<string>(() => tbReadTime.Text))) / 2;
 
 
                     ushort crc;
@@ -402,7 +405,7 @@ namespace ModBus温湿度管理软件
 
                     byte[] buf = new byte[CModbus.serialPort.BytesToRead];
 
-                    CModbus.serialPort.Read(buf, 0, CModbus.serialPort.BytesToRead);
+                    CModbus.serialPort.Read(buf, 0, buf.Length);
 
                     crc = 0;
 
@@ -428,8 +431,12 @@ namespace ModBus温湿度管理软件
                     if (cbAutoMode.Checked)
                     {
                         timerout[cIndex] = 0;
-                        Humidity[cIndex].ForeColor = Color.Black;
-                        Temp[cIndex].ForeColor = Color.Black;
+                        this.Invoke(new EventHandler((e, l) =>
+                        {
+                            Humidity[cIndex].ForeColor = Color.Black;
+                            Temp[cIndex].ForeColor = Color.Black;
+                        }
+                        ));
                     }
 
                     // Decoding happens on the UI thread because it writes to the labels and to
@@ -455,7 +462,7 @@ namespace ModBus温湿度管理软件
 
                         // Readings are kept only while timed save is on. The list is only added to
                         // here, on the UI thread, and is never cleared, so each save writes
-                        // everything kept so far.
+                        // everything kept so far. The save thread copies it under the same lock.
                         if (cktimeSave.Checked)
                         {
                             TemperatureAndHumidityRecording thr = new TemperatureAndHumidityRecording();
@@ -463,7 +470,10 @@ namespace ModBus温湿度管理软件
                             thr.TempVal = (Convert.ToDouble((short)(buf[3] * 256 + buf[4])) / 10.0).ToString("F1");
                             thr.HumidityVal = (Convert.ToDouble((short)(buf[5] * 256 + buf[6])) / 10.0).ToString("F1");
                             thr.RecordDt = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss fff");
-                            recordingList.Add(thr);
+                            lock (recordingList)
+                            {
+                                recordingList.Add(thr);
+                            }
                         }
                     }
                     ));
@@ -487,8 +497,13 @@ namespace ModBus温湿度管理软件
                 {
                     // The interval is in seconds; txtSaveTime_TextChanged keeps the box from being
                     // empty.
-                    Thread.Sleep(Convert.ToInt32(txtSaveTime.Text) * 1000);
-                    ExportListToExcel(recordingList);
+                    Thread.Sleep(Convert.ToInt32((string)this.Invoke(new Func<string>(() => txtSaveTime.Text))) * 1000);
+                    List<TemperatureAndHumidityRecording> list;
+                    lock (recordingList)
+                    {
+                        list = new List<TemperatureAndHumidityRecording>(recordingList);
+                    }
+                    ExportListToExcel(list);
                 }
                 catch (Exception exc)
                 {
@@ -703,6 +718,8 @@ namespace ModBus温湿度管理软件
                 }
 
                 CModbus.startAddress = Convert.ToInt32(tbStartAddress.Text);
+                // A lower start can leave the end more than 29 above it, so the end is checked again.
+                tbEndAddress_TextChanged(sender, e);
             }
         }
 
@@ -720,10 +737,12 @@ namespace ModBus温湿度管理软件
             }
             else
             {
-                // 247 is the highest slave address Modbus allows.
-                if (Convert.ToInt32(tbEndAddress.Text) > 247)
+                // 247 is the highest slave address Modbus allows, and the 30 panels take at most
+                // start + 29.
+                int maxEndAddress = Math.Min(247, CModbus.startAddress + 29);
+                if (Convert.ToInt32(tbEndAddress.Text) > maxEndAddress)
                 {
-                    MessageBox.Show("结束地址不能超过：" + 247);
+                    MessageBox.Show("结束地址不能超过：" + maxEndAddress);
                     int startAddress = Convert.ToInt32(tbStartAddress.Text);
                     tbEndAddress.Text = (startAddress + 29).ToString();
                     CModbus.endAddress = startAddress + 29;
@@ -866,7 +885,7 @@ namespace ModBus温湿度管理软件
             {
                 txtSaveTime.ReadOnly = true;
 
-                CreateDir("温湿度记录");
+                CreateDir(System.AppDomain.CurrentDomain.BaseDirectory + "温湿度记录");
 
                 if (saveLogThread == null)
                 {
