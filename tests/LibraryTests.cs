@@ -4,6 +4,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using System.Threading.Tasks;
 using UpgradeFirwareAndThreadManagementLib;
 using Xunit;
 
@@ -36,6 +37,8 @@ namespace Tests
     public class LibraryTests : IClassFixture<DeviceFixture>
     {
         const string DeviceIp = "127.0.0.1";
+        // This machine's address as ListenFun computes it.
+        static readonly IPAddress LocalIp = Array.Find(Dns.GetHostAddresses(Dns.GetHostName()), a => a.AddressFamily == AddressFamily.InterNetwork);
         readonly DeviceFixture fixture;
 
         public LibraryTests(DeviceFixture fixture)
@@ -62,23 +65,27 @@ namespace Tests
         // The device's target becomes this machine's address as ListenFun computes it, port 65431.
         static void SendSettings()
         {
-            IPAddress localIp = Array.Find(Dns.GetHostAddresses(Dns.GetHostName()), a => a.AddressFamily == AddressFamily.InterNetwork);
             DeviceData._selectDeviceIp = DeviceIp;
             DeviceData._deviceMask = UDPFind._deviceMask[DeviceIp];
             DeviceData._deviceGateway = UDPFind._deviceGateway[DeviceIp];
             DeviceData._deviceIP = UDPFind.IpTobyteArr(DeviceIp);
             DeviceData._devicePort = UDPFind._devicePort[DeviceIp];
-            DeviceData._deviceTargetIP = localIp.GetAddressBytes();
+            DeviceData._deviceTargetIP = LocalIp.GetAddressBytes();
             DeviceData._deviceTargetPort = 65431;
             UDPFind.SetDeviceData();
         }
 
-        static string Upgrade(string firmwareVer)
+        static void SelectForUpgrade(string firmwareVer)
         {
             Scan();
             UpgradeFirware.firmwareVer = firmwareVer;
             UpgradeFirware._deviceUpdateStatus.Clear();
             UpgradeFirware._currentSelectIP[DeviceIp] = DeviceIp;
+        }
+
+        static string Upgrade(string firmwareVer)
+        {
+            SelectForUpgrade(firmwareVer);
             SendSettings();
             string status = null;
             WaitFor(() => UpgradeFirware._deviceUpdateStatus.TryGetValue(DeviceIp, out status) && (status == "升级完成" || status == "已是最新固件"));
@@ -101,9 +108,11 @@ namespace Tests
         public void SetDeviceData_IsAcknowledged()
         {
             Scan();
-            Assert.False(DeviceData.AskFlag);
             SendSettings();
-            WaitFor(() => DeviceData.AskFlag);
+            // SetDeviceData clears AskFlag. The receive thread takes the reply, so SetDeviceDataAck
+            // only waits for AskF1 to set the flag.
+            Assert.True(Task.Run(() => UDPFind.SetDeviceDataAck()).Wait(5000));
+            Assert.True(DeviceData.AskFlag);
         }
 
         // 1024 bytes is a multiple of the 512-byte frame, so its last frame is empty.
@@ -119,6 +128,35 @@ namespace Tests
 
             Assert.Equal("升级完成", Upgrade("V2.0"));
             Assert.Equal(image, File.ReadAllBytes(fixture.Output));
+        }
+
+        // The upgrade thread that ListenFun starts after previous must end, not retry forever.
+        static void AssertUpgradeThreadEnds(Thread previous)
+        {
+            Thread thread = null;
+            WaitFor(() => (thread = ThreadManagement.GetThreadID(DeviceIp)) != null && thread != previous);
+            Assert.True(thread.Join(5000));
+        }
+
+        [Fact]
+        public void Upgrade_EndsWhenTheFileIsMissingOrTheDeviceStopsSending()
+        {
+            UpgradeFirware.filePath = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            SelectForUpgrade("V2.0");
+            Thread previous = ThreadManagement.GetThreadID(DeviceIp);
+            SendSettings();
+            AssertUpgradeThreadEnds(previous);
+
+            // A device that takes the version request and then closes its sending side.
+            previous = ThreadManagement.GetThreadID(DeviceIp);
+            using (Socket device = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp))
+            {
+                device.Bind(new IPEndPoint(IPAddress.Loopback, 0));
+                device.Connect(LocalIp, 65431);
+                device.Receive(new byte[11]);
+                device.Shutdown(SocketShutdown.Send);
+                AssertUpgradeThreadEnds(previous);
+            }
         }
 
         [Fact]

@@ -52,7 +52,7 @@ namespace Example
             DeviceData._deviceTargetIP = UDPFind.IpTobyteArr(localIp.ToString());
             DeviceData._deviceTargetPort = 65431;
             UDPFind.SetDeviceData();
-            Thread.Sleep(500);
+            UDPFind.SetDeviceDataAck();
             Console.WriteLine("settings acknowledged: {0}", DeviceData.AskFlag);
 
             UpgradeFirware.filePath = args[1];

@@ -162,7 +162,7 @@ namespace UpgradeFirwareAndThreadManagementLib
         public static int _deviceTargetPort;
 
         /// <summary>
-        /// Written by AskF1 and SetDeviceDataAck from F1 replies.
+        /// Cleared by SetDeviceData, then written by AskF1 and SetDeviceDataAck from F1 replies.
         /// </summary>
         public static bool AskFlag = false;
     }
@@ -232,45 +232,49 @@ namespace UpgradeFirwareAndThreadManagementLib
         //////////////////////////////////////////////////////////////////////////////////////////
         public static void ClearData()
         {
-            if(_deviceType.Count > 0)
+            // 接收线程在 AskF0 里持同一把锁写这些字典
+            lock (locker)
             {
-                _deviceType.Clear();
-            }
-            if(_deviceName.Count > 0)
-            {
-                _deviceName.Clear();
-            }
-            if (_deviceMask.Count > 0)
-            {
-                _deviceMask.Clear();
-            }
-            if (_deviceGateway.Count > 0)
-            {
-                _deviceGateway.Clear();
-            }
-            if (_deviceIp.Count > 0)
-            {
-                _deviceIp.Clear();
-            }
-            if (_devicePort.Count > 0)
-            {
-                _devicePort.Clear();
-            }
-            if (_deviceTargetIP.Count > 0)
-            {
-                _deviceTargetIP.Clear();
-            }
-            if (_deviceTargetPort.Count > 0)
-            {
-                _deviceTargetPort.Clear();
-            }
-            if (_bdeviceMac.Count > 0)
-            {
-                _bdeviceMac.Clear();
-            }
-            if (_deviceFirwareVer.Count > 0)
-            {
-                _deviceFirwareVer.Clear();
+                if(_deviceType.Count > 0)
+                {
+                    _deviceType.Clear();
+                }
+                if(_deviceName.Count > 0)
+                {
+                    _deviceName.Clear();
+                }
+                if (_deviceMask.Count > 0)
+                {
+                    _deviceMask.Clear();
+                }
+                if (_deviceGateway.Count > 0)
+                {
+                    _deviceGateway.Clear();
+                }
+                if (_deviceIp.Count > 0)
+                {
+                    _deviceIp.Clear();
+                }
+                if (_devicePort.Count > 0)
+                {
+                    _devicePort.Clear();
+                }
+                if (_deviceTargetIP.Count > 0)
+                {
+                    _deviceTargetIP.Clear();
+                }
+                if (_deviceTargetPort.Count > 0)
+                {
+                    _deviceTargetPort.Clear();
+                }
+                if (_bdeviceMac.Count > 0)
+                {
+                    _bdeviceMac.Clear();
+                }
+                if (_deviceFirwareVer.Count > 0)
+                {
+                    _deviceFirwareVer.Clear();
+                }
             }
         }
         //////////////////////////////////////////////////////////////////////////////////////////
@@ -473,15 +477,14 @@ namespace UpgradeFirwareAndThreadManagementLib
         // 设备返回
         public static void AskF1(byte[] recData)
         {
-            // Every datagram passes through here, so any reply other than an F1 with status byte 0
-            // resets AskFlag to false, including discovery replies that arrive after an
-            // acknowledgement.
+            // Every datagram passes through here, but only F1 replies change AskFlag: status byte 0
+            // sets it, any other status clears it. SetDeviceData clears it before each request.
             if (recData.Length > 16 && recData[0] == 0x55 && recData[13] == 0xF1 && recData[16] == 0)
             {
                 // 应答正确
                 DeviceData.AskFlag = true;
             }
-            else
+            else if (recData.Length > 16 && recData[0] == 0x55 && recData[13] == 0xF1)
             {
                 DeviceData.AskFlag = false; 
             }
@@ -578,17 +581,29 @@ namespace UpgradeFirwareAndThreadManagementLib
             buff[index++] = (byte)New_Xor_Crc(buff, (uint)index);
 
             buff[index++] = 0x5E;
+            // 新请求的应答到来前为未确认
+            DeviceData.AskFlag = false;
             clientSend.Send(buff, buff.Length, ipend);
         }
 
         public static void SetDeviceDataAck()
         {
+            // After a scan the receive thread reads this socket and hands the reply to AskF1, so
+            // this only waits for AskFlag, at most 2 seconds.
+            if (ThreadManagement.GetThreadID("UdpFindThread") != null)
+            {
+                for (int i = 0; i < 20 && !DeviceData.AskFlag; i++)
+                {
+                    Thread.Sleep(100);
+                }
+                return;
+            }
             IPEndPoint clientEnd = new IPEndPoint(IPAddress.Any, 0);
             byte[] recData = clientRec.Receive(ref clientEnd);
 
-            // Unlike AskF1, this checks only the command byte, not status byte 16. It blocks with
-            // no timeout on the same socket the receive thread reads from.
-            if (recData.Length > 13 && recData[0] == 0x55 && recData[13] == 0xF1)
+            // Like AskF1, this checks status byte 16. Without the receive thread it blocks until a
+            // datagram arrives.
+            if (recData.Length > 16 && recData[0] == 0x55 && recData[13] == 0xF1 && recData[16] == 0)
             {
                 // 应答正确
                 DeviceData.AskFlag = true;

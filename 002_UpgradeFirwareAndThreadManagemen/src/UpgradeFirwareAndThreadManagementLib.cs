@@ -129,14 +129,17 @@ namespace UpgradeFirwareAndThreadManagementLib
         /// <param name="UpdateInfo"></param>
         public static void UpdateStatus(string ipStr,string UpdateInfo)
         {
-            if (!_deviceUpdateStatus.ContainsKey(ipStr))
+            lock (locker)
             {
-                _deviceUpdateStatus.Add(ipStr, UpdateInfo);
-            }
-            else
-            {
-                _deviceUpdateStatus.Remove(ipStr);
-                _deviceUpdateStatus.Add(ipStr, UpdateInfo);
+                if (!_deviceUpdateStatus.ContainsKey(ipStr))
+                {
+                    _deviceUpdateStatus.Add(ipStr, UpdateInfo);
+                }
+                else
+                {
+                    _deviceUpdateStatus.Remove(ipStr);
+                    _deviceUpdateStatus.Add(ipStr, UpdateInfo);
+                }
             }
         }
         /// <summary>
@@ -457,7 +460,14 @@ namespace UpgradeFirwareAndThreadManagementLib
                 if (ip.AddressFamily == AddressFamily.InterNetwork)                   //获取IPv6则改为InterNetworkV6
                 {
                     localhostIPaddr = ip;                                         //其中一个网络接口的状态可能为UP，但该网络接口下可能有多个IP地址
-                    computerMac = niAll[1].GetPhysicalAddress().ToString();
+                    computerMac = "";
+                    foreach (NetworkInterface ni in niAll)                        //取该IP所在网络接口的MAC
+                    {
+                        foreach (UnicastIPAddressInformation addr in ni.GetIPProperties().UnicastAddresses)
+                        {
+                            if (addr.Address.Equals(ip)) computerMac = ni.GetPhysicalAddress().ToString();
+                        }
+                    }
                     break;
                 }                   
             }
@@ -475,64 +485,74 @@ namespace UpgradeFirwareAndThreadManagementLib
                 Socket _clientSocket = _listenSocket.Accept();
                 IPEndPoint clientip = (IPEndPoint)_clientSocket.RemoteEndPoint;
                 string strClientIP = clientip.Address.ToString();
-                if (_sendDicSocket.ContainsKey(strClientIP))
+                // 这些字典也由升级线程修改，共用 locker
+                lock (locker)
                 {
-                    _sendDicSocket.Remove(strClientIP);
-                    if (_deviceIP.ContainsKey(strClientIP))
+                    if (_sendDicSocket.ContainsKey(strClientIP))
+                    {
+                        // 设备重连：关闭旧连接，旧线程的 Receive 随之返回
+                        _sendDicSocket[strClientIP].Close();
+                        _sendDicSocket.Remove(strClientIP);
+                        if (_deviceIP.ContainsKey(strClientIP))
+                            _deviceIP.Remove(strClientIP);
+                        if (ThreadManagement._threadMana.ContainsKey(strClientIP))
+                        {
+                            Thread oldThread = ThreadManagement._threadMana[strClientIP];
+                            ThreadManagement._threadMana.Remove(strClientIP);
+                            try
+                            {
+                                oldThread.Abort();
+                            }
+                            catch
+                            {
+                            }
+                        }
+                    }
+                    if (!_sendDicSocket.ContainsKey(strClientIP))
+                        _sendDicSocket.Add(strClientIP, _clientSocket);
+
+                    if (!_deviceIP.ContainsKey(strClientIP))
+                        _deviceIP.Add(strClientIP, strClientIP);
+                    string strFirmwareVerRemote = "";
+                    try
+                    {
+                        strFirmwareVerRemote = UDPFind._deviceFirwareVer[strClientIP];
+                    }
+                    catch 
+                    {
+                        // 未扫描到版本的设备：关闭连接并注销
+                        _clientSocket.Close();
+                        _sendDicSocket.Remove(strClientIP);
                         _deviceIP.Remove(strClientIP);
-                    if (ThreadManagement._threadMana.ContainsKey(strClientIP))
+                        continue;
+                    }
+                    strFirmwareVerRemote = strFirmwareVerRemote.Trim('\0');
+                    string strCurrentSelectIP = "";
+                    if (_currentSelectIP.ContainsKey(strClientIP))
                     {
-                        Thread oldThread = ThreadManagement._threadMana[strClientIP];
-                        ThreadManagement._threadMana.Remove(strClientIP);
-                        try
+                        strCurrentSelectIP = _currentSelectIP[strClientIP];
+                    }
+                    if (firmwareVer != strFirmwareVerRemote)
+                    {
+                        PrintfFun("有一个新的设备：" + strClientIP + "  请求连接成功。");
+                        if (strCurrentSelectIP == strClientIP)
                         {
-                            oldThread.Abort();
-                        }
-                        catch
-                        {
+
+                            ParameterizedThreadStart parameterizedThreadStart = new ParameterizedThreadStart(RecviceData);
+                            Thread stTest = new Thread(parameterizedThreadStart);
+                            stTest.Name = strClientIP;
+                            //自动启动线程
+                            ThreadManagement._threadMana.Add(strClientIP, stTest);
+                            stTest.IsBackground = true;
+                            stTest.Start(_clientSocket);
                         }
                     }
-                }
-                if (!_sendDicSocket.ContainsKey(strClientIP))
-                    _sendDicSocket.Add(strClientIP, _clientSocket);
-
-                if (!_deviceIP.ContainsKey(strClientIP))
-                    _deviceIP.Add(strClientIP, strClientIP);
-                string strFirmwareVerRemote = "";
-                try
-                {
-                    strFirmwareVerRemote = UDPFind._deviceFirwareVer[strClientIP];
-                }
-                catch 
-                {
-                    continue;
-                }
-                strFirmwareVerRemote = strFirmwareVerRemote.Trim('\0');
-                string strCurrentSelectIP = "";
-                if (_currentSelectIP.ContainsKey(strClientIP))
-                {
-                    strCurrentSelectIP = _currentSelectIP[strClientIP];
-                }
-                if (firmwareVer != strFirmwareVerRemote)
-                {
-                    PrintfFun("有一个新的设备：" + strClientIP + "  请求连接成功。");
-                    if (strCurrentSelectIP == strClientIP)
+                    else
                     {
-
-                        ParameterizedThreadStart parameterizedThreadStart = new ParameterizedThreadStart(RecviceData);
-                        Thread stTest = new Thread(parameterizedThreadStart);
-                        stTest.Name = strClientIP;
-                        //自动启动线程
-                        ThreadManagement._threadMana.Add(strClientIP, stTest);
-                        stTest.IsBackground = true;
-                        stTest.Start(_clientSocket);
+                        UpdateStatus(strClientIP, "已是最新固件");
                     }
                 }
-                else
-                {
-                    UpdateStatus(strClientIP, "已是最新固件");
-                }
-                 
+
                 //箱长连接，当前的IP符合的情况下才会发送升级命令
 
 
@@ -563,6 +583,9 @@ namespace UpgradeFirwareAndThreadManagementLib
                     snedUpdateCmd[index].pMyFun.Invoke(socket, filemanager);
 
                     length = socket.Receive(rcvBuf);
+                    // 设备已关闭连接
+                    if (length == 0)
+                        break;
                     int state = 0;
                     state = recUpdateCmd[index].pMyFun.Invoke(rcvBuf, filemanager);
 
@@ -577,6 +600,7 @@ namespace UpgradeFirwareAndThreadManagementLib
                             UpdateStatus(clientip.Address.ToString(), "升级完成");
                             _currentSelectIP.Remove(clientip.Address.ToString());
                             ThreadManagement._threadMana.Remove(clientip.Address.ToString());
+                            socket.Close();
                             Thread.CurrentThread.Abort();
                         }
                     }
@@ -592,8 +616,11 @@ namespace UpgradeFirwareAndThreadManagementLib
                 }
                 catch
                 {
+                    // 连接出错或读不到升级文件：结束升级，不再重发
+                    break;
                 }
             }
+            socket.Close();
         }
         /// <summary>
         /// 发送数据
