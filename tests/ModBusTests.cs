@@ -87,8 +87,17 @@ namespace Tests
             }
             finally
             {
-                form.Close();
+                Close(form);
             }
+        }
+
+        // An abort that the receive thread takes while waiting for a reply ends in CloseSerialPort,
+        // whose Invoke needs this thread to pump before the thread can end.
+        static void Close(FrmMain form)
+        {
+            Thread recThread = Field<Thread>(form, "recThread");
+            form.Close();
+            Pump(() => recThread == null || !recThread.IsAlive);
         }
 
         static void OpenPort(FrmMain form, string readTime)
@@ -292,7 +301,7 @@ namespace Tests
             form.Show();
             OpenPort(form, "50");
             Field<CheckBox>(form, "cktimeSave").Checked = true;
-            form.Close();
+            Close(form);
             Assert.False(CModbus.serialPort.IsOpen);
             Assert.Null(Field<Thread>(form, "recThread"));
             Assert.Null(Field<Thread>(form, "saveLogThread"));
