@@ -683,15 +683,15 @@ namespace ModBus温湿度管理软件
                 MessageBox.Show("通讯地址必须为数值");
 
                 // Fallback start is end - 29, a 30-address window, or 1 if the end is below 30.
-                int endAddress22 = Convert.ToInt32(tbEndAddress.Text);
+                int endAddress = Convert.ToInt32(tbEndAddress.Text);
 
-                if (endAddress22 < 30)
+                if (endAddress < 30)
                 {
                     tbStartAddress.Text = "1";
                 }
                 else
                 {
-                    tbStartAddress.Text = (endAddress22 - 29).ToString();
+                    tbStartAddress.Text = (endAddress - 29).ToString();
                 }
                 return;
             }
@@ -703,15 +703,15 @@ namespace ModBus温湿度管理软件
                 {
                     MessageBox.Show("起始地址不能超过：" + 218);
 
-                    int endAddress22 = Convert.ToInt32(tbEndAddress.Text);
+                    int endAddress = Convert.ToInt32(tbEndAddress.Text);
 
-                    if (endAddress22 < 30)
+                    if (endAddress < 30)
                     {
                         tbStartAddress.Text = "1";
                     }
                     else
                     {
-                        tbStartAddress.Text = (endAddress22 - 29).ToString();
+                        tbStartAddress.Text = (endAddress - 29).ToString();
                     }
 
                     return;
