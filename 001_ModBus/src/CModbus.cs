@@ -12,7 +12,7 @@ namespace ModBus温湿度管理软件
         public static int startAddress = 1;
         public static int endAddress = 30;
         public static object crclock = new object();
-        public static Action<int, double, double> THDislpay;
+        public static Action<int, double, double> THDisplay;
 
         /// <summary>
         /// 发送读请求：地址、功能码、寄存器与数量（高字节在前）、CRC（低字节在前）

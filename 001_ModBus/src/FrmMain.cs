@@ -200,7 +200,7 @@ namespace ModBus温湿度管理软件
             CModbus.endAddress = Convert.ToInt32(tbEndAddress.Text);
 
             // CModbus can push readings to the panels through this delegate.
-            CModbus.THDislpay = THDisplay;
+            CModbus.THDisplay = THDisplay;
 
             InitGroupBox();
 
