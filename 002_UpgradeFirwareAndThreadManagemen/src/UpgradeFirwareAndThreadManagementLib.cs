@@ -88,7 +88,6 @@ namespace UpgradeFirwareAndThreadManagementLib
     
             byte[] sendData = new byte[19];
             Socket socket = obj as Socket;
-            Byte[] sendIDByte = Encoding.Default.GetBytes(computerMac);
             try
             {
 
@@ -151,7 +150,6 @@ namespace UpgradeFirwareAndThreadManagementLib
 
             byte[] sendData = new byte[11];
             Socket socket = obj as Socket;
-            Byte[] sendIDByte = Encoding.Default.GetBytes(computerMac);
             try
             {
                 sendData[0] = 0x55;
@@ -183,7 +181,6 @@ namespace UpgradeFirwareAndThreadManagementLib
             byte[] sendData = new byte[11];
             CFileManager fileManager = fileManagerObj as CFileManager;
             Socket socket = obj as Socket;
-            Byte[] sendIDByte = Encoding.Default.GetBytes(computerMac);
             try
             {
                 sendData[0] = 0x55;
@@ -219,7 +216,6 @@ namespace UpgradeFirwareAndThreadManagementLib
 
             Socket socket = obj as Socket;
             CFileManager fileManager = fileManagerObj as CFileManager;
-            Byte[] sendIDByte = Encoding.Default.GetBytes(computerMac);
             fileManager.ReadFile(filePath);
             IPEndPoint clientip = (IPEndPoint)socket.RemoteEndPoint;
 
@@ -270,7 +266,7 @@ namespace UpgradeFirwareAndThreadManagementLib
                 sendData[3] = 0x00;
                 sendData[4] = 0x00;
                 sendData[5] = 0xF4;
-                var tmp = (int)(6+ fileManager.fileLength % 512);//长度
+                var tmp = 6 + fileManager.fileLength % 512;//长度
                 sendData[6] = (byte)(tmp >> 8);
                 sendData[7] = (byte)tmp;
                 sendData[8] = (byte)(fileManager.fileLength >> 24);
@@ -315,7 +311,6 @@ namespace UpgradeFirwareAndThreadManagementLib
             string strTest;
             if (data[14] == recCmd[0].cmd)
             {
-                byte[] bWarning = new byte[6];              
                 var temp = new List<byte>();
                 for (int i = 0; i < 6; i++)
                 {
@@ -586,8 +581,7 @@ namespace UpgradeFirwareAndThreadManagementLib
                     // 设备已关闭连接
                     if (length == 0)
                         break;
-                    int state = 0;
-                    state = recUpdateCmd[index].pMyFun.Invoke(rcvBuf, filemanager);
+                    int state = recUpdateCmd[index].pMyFun.Invoke(rcvBuf, filemanager);
 
                     if (state == 2)
                     {
