@@ -534,12 +534,12 @@ namespace UpgradeFirwareAndThreadManagementLib
                         {
 
                             ParameterizedThreadStart parameterizedThreadStart = new ParameterizedThreadStart(RecviceData);
-                            Thread stTest = new Thread(parameterizedThreadStart);
-                            stTest.Name = strClientIP;
+                            Thread upgradeThread = new Thread(parameterizedThreadStart);
+                            upgradeThread.Name = strClientIP;
                             //自动启动线程
-                            ThreadManagement._threadMana.Add(strClientIP, stTest);
-                            stTest.IsBackground = true;
-                            stTest.Start(_clientSocket);
+                            ThreadManagement._threadMana.Add(strClientIP, upgradeThread);
+                            upgradeThread.IsBackground = true;
+                            upgradeThread.Start(_clientSocket);
                         }
                     }
                     else
