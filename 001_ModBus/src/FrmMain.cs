@@ -288,11 +288,9 @@ namespace ModBus温湿度管理软件
                     int startAddress = CModbus.startAddress;
                     int endAddress = CModbus.endAddress;
 
-                    int i = 0;
-
                     int sleepTime = Convert.ToInt32((string)this.Invoke(new Func<string>(() => tbReadTime.Text)));
 
-                    for (i = startAddress; i <= endAddress; i++)
+                    for (int i = startAddress; i <= endAddress; i++)
                     {
                         //处理线程安全的问题
                         lock (CModbus.crclock)
@@ -407,14 +405,12 @@ namespace ModBus温湿度管理软件
 
                     CModbus.serialPort.Read(buf, 0, buf.Length);
 
-                    crc = 0;
-
                     //处理线程安全的问题
                     lock (CModbus.crclock)
                     {
                         // The CRC covers every byte except the last two. The frame stores its CRC
                         // low byte first, hence buf[n-2] + buf[n-1] × 256.
-                        crc = CModbus.CRC16(buf, (byte)(buf.Length - 2));
+                        crc = CModbus.CRC16(buf, buf.Length - 2);
                     }
 
                     //crc校验
@@ -443,10 +439,8 @@ namespace ModBus温湿度管理软件
                     // recordingList.
                     this.Invoke(new EventHandler((e, l) =>
                     {
-                        short shortData = 0;
-
                         //红外温度
-                        shortData = (short)(buf[3] * 256 + buf[4]);
+                        short shortData = (short)(buf[3] * 256 + buf[4]);
 
                         // A 0x03 reply is address, function, byte count, then the data. Bytes 3–4
                         // are the first register, high byte first. The cast to short keeps
